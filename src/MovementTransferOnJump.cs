@@ -1,0 +1,11 @@
+/// <summary>
+/// Unity stores enums by number, so keep these values fixed.
+/// </summary>
+[System.Serializable]
+public enum MovementTransferOnJump : int
+{
+    None = 0,
+    InitTransfer = 1,
+    PermaTransfer = 2,
+    PermaLocked = 3,
+}
