@@ -1,0 +1,6 @@
+[System.Serializable]
+public class collectCounterInt : UnityEngine.MonoBehaviour
+{
+    public int counter;
+    public virtual void SetCounter() { counter++; }
+}
