@@ -2,7 +2,6 @@
 public class collectableGem : UnityEngine.MonoBehaviour
 {
     private collectCounterInt counterScript;
-    public collectableGem() { }
     public virtual void Start()
     {
         // Looked up once by scene path; Start throws if that object is missing.
