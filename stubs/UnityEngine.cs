@@ -13,6 +13,6 @@ public class GameObject : Object
     public T GetComponent<T>() { return (T)(object)script; }
     public static GameObject Find(string path) { return Scene.Find(o => o.path == path); }
 }
-public class MonoBehaviour : Object { public Transform transform = new(); }
+public class MonoBehaviour { public Transform transform = new(); }
 public class Transform { public Transform parent; public GameObject gameObject; }
 public class Collision { public GameObject gameObject; }
